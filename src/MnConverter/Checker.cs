@@ -1,0 +1,12 @@
+namespace MnConverter
+{
+    class Checker
+    {
+        private string ConvertMid(string originWord)
+        {
+            string returnValue = null;
+
+            return returnValue;
+        }
+    }
+}
