@@ -400,8 +400,8 @@ namespace MnConverter
             }
         }
         /// <summary>
-        /// Reads the selected PowerPoint text when something is selected; the text is not used
-        /// further.
+        /// Appends the selected word's phonetic form in square brackets right after the PowerPoint
+        /// selection; the original text is kept.
         /// </summary>
         private void adxRibbonButtonGuojiYinbiao_OnClickOneWord(object sender, IRibbonControl control, bool pressed)
         {
@@ -424,6 +424,7 @@ namespace MnConverter
                     if (textRange.Length > 0)
                     {
                         string text = textRange.Text;
+                        textRange.InsertAfter("[" + Util.ConvertGuoji(text) + "]");
                     }
                 }
             }
@@ -503,7 +504,7 @@ namespace MnConverter
                                                     // asks first; "a" alone or "a b" does not.
                                                     if(System.Text.RegularExpressions.Regex.IsMatch(text, "[A-Za-z0-9]{2,}"))
                                                     {
-                                                        string app = "在第" + shapeNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                        string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
                                                         
                                                         // The dialog shows the converted text, and only OK
                                                         // writes it; Cancel leaves the shape unchanged and
@@ -557,7 +558,7 @@ namespace MnConverter
                                                        if(System.Text.RegularExpressions.Regex.IsMatch(_tableCellText, "[A-Za-z0-9]{2,}"))
                                                        {
                                                             outText = mf.ConvertText(_tableCellText, outText);
-                                                            string app = "在第" + shapeNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                            string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
 
                                                             if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"", "请确认", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                                                             {
@@ -594,7 +595,7 @@ namespace MnConverter
                                                 outText = mf.ConvertText(text, outText);
                                                 if(System.Text.RegularExpressions.Regex.IsMatch(text, "[A-Za-z0-9]{2,}"))
                                                 {
-                                                    string app = "在第" + shapeNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                    string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
                                                     
                                                     if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"","请确认",System.Windows.Forms.MessageBoxButtons.OKCancel,System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                                                     {

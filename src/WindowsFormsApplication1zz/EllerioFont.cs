@@ -62,7 +62,7 @@ namespace WindowsFormsApplication1zz
             // iyen
             origin = origin.Replace(" \uE27E\uE321\uE26C\uE2B5 ", "\u202Fᠢᠶᠡᠨ ");
             origin = origin.Replace(" \uE27E\uE321\uE26C\uE2B5\r", "\u202Fᠢᠶᠡᠨ\r");
-            origin = origin.Replace("", "\u202Fᠢᠶᠡᠨ ");
+            origin = origin.Replace("\uE263\uE27E\uE321\uE26C\uE2B5 ", "\u202Fᠢᠶᠡᠨ ");
 
             // dou
             origin = origin.Replace(" \uE310\uE296 ", "\u202Fᠳᠤ ");
@@ -74,28 +74,15 @@ namespace WindowsFormsApplication1zz
 
             // iyer
             origin = origin.Replace(" \uE27E\uE321\uE26C\uE325 ", "\u202Fᠢᠶᠡᠷ ");
-            origin = origin.Replace("", "\u202Fᠢᠶᠡᠷ ");
+            origin = origin.Replace("\uE263\uE27E\uE321\uE26C\uE325 ", "\u202Fᠢᠶᠡᠷ ");
 
             // bar
             origin = origin.Replace(" \uE2C1\uE277\uE325 ", "\u202Fᠪᠠᠷ ");
             origin = origin.Replace("\uE263\uE2C1\uE277\uE325 ", "\u202Fᠪᠠᠷ ");
 
-            // dagan
-            origin = origin.Replace("", "\u202Fᠳᠠᠭᠠᠨ ");
-
-            origin = origin.Replace("", "\u202Fᠳᠠᠭᠠᠨ ");
-            origin = origin.Replace("", "\u202Fᠲᠠᠭᠠᠨ ");
-            origin = origin.Replace("", "\u202Fᠲᠠᠭᠠᠨ ");
-
-            // dagen
-            origin = origin.Replace("", "\u202Fᠳᠡᠭᠡᠨ ");
-            origin = origin.Replace("", "\u202Fᠳᠡᠭᠡᠨ ");
-            origin = origin.Replace("", "\u202Fᠲᠡᠭᠡᠨ ");
-            origin = origin.Replace("", "\u202Fᠲᠡᠭᠡᠨ ");
-
             // deki
             origin = origin.Replace(" \uE310\uE26C\uE2DA\uE27C ", "\u202Fᠳᠡᠬᠢ ");
-            origin = origin.Replace("", "\u202Fᠳᠡᠬᠢ ");
+            origin = origin.Replace("\uE263\uE310\uE26C\uE2DA\uE27C ", "\u202Fᠳᠡᠬᠢ ");
             // ece
             origin = origin.Replace(" \uE271\uE317\uE273 ", "\u202Fᠡᠴᠡ ");
             origin = origin.Replace("\uE263\uE271\uE317\uE273 ", "\u202Fᠡᠴᠡ ");
@@ -110,10 +97,10 @@ namespace WindowsFormsApplication1zz
 
             // mini
             origin = origin.Replace(" \uE2F1\uE27E\uE2B7\uE27B ", "\u202Fᠮᠢᠨᠢ ");
-            origin = origin.Replace("", "\u202Fᠮᠢᠨᠢ ");
+            origin = origin.Replace("\uE263\uE2F1\uE27E\uE2B7\uE27B ", "\u202Fᠮᠢᠨᠢ ");
             // cini
             origin = origin.Replace(" \uE315\uE27E\uE2B7\uE27B ", "\u202Fᠴᠢᠨᠢ ");
-            origin = origin.Replace("", "\u202Fᠴᠢᠨᠢ ");
+            origin = origin.Replace("\uE263\uE315\uE27E\uE2B7\uE27B ", "\u202Fᠴᠢᠨᠢ ");
 
             // ni
             origin = origin.Replace(" \uE2B1\uE27B ", "\u202Fᠨᠢ ");
@@ -901,7 +888,7 @@ namespace WindowsFormsApplication1zz
                 char c = cont[i];
                 int x = c;
 
-                if (x <= 58191 && x >=612)
+                if (x <= 58191 && x >=57956)
                 {
                     return true;
                 }
