@@ -311,6 +311,9 @@ namespace MnConverter
             }
             catch (Exception er)
             {
+            }
+            finally
+            {
                 if (documentWindow != null)
                     Marshal.ReleaseComObject(documentWindow);
                 if (selection != null)
@@ -352,6 +355,9 @@ namespace MnConverter
             }
             catch (Exception er)
             {
+            }
+            finally
+            {
                 if (documentWindow != null)
                     Marshal.ReleaseComObject(documentWindow);
                 if (selection != null)
@@ -391,6 +397,9 @@ namespace MnConverter
             }
             catch (Exception er)
             {
+            }
+            finally
+            {
                 if (documentWindow != null)
                     Marshal.ReleaseComObject(documentWindow);
                 if (selection != null)
@@ -429,6 +438,9 @@ namespace MnConverter
                 }
             }
             catch (Exception er)
+            {
+            }
+            finally
             {
                 if (documentWindow != null)
                     Marshal.ReleaseComObject(documentWindow);
@@ -545,36 +557,44 @@ namespace MnConverter
                                             Microsoft.Office.Interop.PowerPoint.CellRange _tableColumnRows = _tableColumnsCell.Cells;
                                             for (int rows = 1; rows <= _tableColumnRows.Count; rows++)
                                             {
-                                                Microsoft.Office.Interop.PowerPoint.Cell _tableColumnRowsCell = (Microsoft.Office.Interop.PowerPoint.Cell)_tableColumnRows._Index(rows);
-                                                // Cells without text are skipped before reading
-                                                // TextRange, so empty cells are never rewritten.
-                                                if (_tableColumnRowsCell.Shape.TextFrame.HasText == Microsoft.Office.Core.MsoTriState.msoTrue)
+                                                // A cell that fails is skipped like a shape without
+                                                // a text frame, so the rest of the presentation is
+                                                // still converted.
+                                                try
                                                 {
-                                                    string _tableCellText = _tableColumnRowsCell.Shape.TextFrame.TextRange.Text;
-                                                    string outText = "";
-                                                    WindowsFormsApplication1zz.EllerioFont mf = new WindowsFormsApplication1zz.EllerioFont();
-                                                    if (mf.HasEllerio(_tableCellText))
+                                                    Microsoft.Office.Interop.PowerPoint.Cell _tableColumnRowsCell = (Microsoft.Office.Interop.PowerPoint.Cell)_tableColumnRows._Index(rows);
+                                                    // Cells without text are skipped before reading
+                                                    // TextRange, so empty cells are never rewritten.
+                                                    if (_tableColumnRowsCell.Shape.TextFrame.HasText == Microsoft.Office.Core.MsoTriState.msoTrue)
                                                     {
-                                                       if(System.Text.RegularExpressions.Regex.IsMatch(_tableCellText, "[A-Za-z0-9]{2,}"))
-                                                       {
-                                                            outText = mf.ConvertText(_tableCellText, outText);
-                                                            string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                        string _tableCellText = _tableColumnRowsCell.Shape.TextFrame.TextRange.Text;
+                                                        string outText = "";
+                                                        WindowsFormsApplication1zz.EllerioFont mf = new WindowsFormsApplication1zz.EllerioFont();
+                                                        if (mf.HasEllerio(_tableCellText))
+                                                        {
+                                                           if(System.Text.RegularExpressions.Regex.IsMatch(_tableCellText, "[A-Za-z0-9]{2,}"))
+                                                           {
+                                                                outText = mf.ConvertText(_tableCellText, outText);
+                                                                string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
 
-                                                            if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"", "请确认", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
-                                                            {
+                                                                if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"", "请确认", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+                                                                {
+                                                                    _tableColumnRowsCell.Shape.TextFrame.TextRange.Text = outText;
+                                                                    _tableColumnRowsCell.Shape.TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
+                                                                }
+
+                                                           }
+                                                           else
+                                                           {
+                                                                outText = mf.ConvertText(_tableCellText,outText);
                                                                 _tableColumnRowsCell.Shape.TextFrame.TextRange.Text = outText;
                                                                 _tableColumnRowsCell.Shape.TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
-                                                            }
-
-                                                       }
-                                                       else
-                                                       {
-                                                            outText = mf.ConvertText(_tableCellText,outText);
-                                                            _tableColumnRowsCell.Shape.TextFrame.TextRange.Text = outText;
-                                                            _tableColumnRowsCell.Shape.TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
-                                                       }
+                                                           }
+                                                        }
                                                     }
                                                 }
+                                                catch
+                                                { }
                                             }
                                         }
 
@@ -587,30 +607,38 @@ namespace MnConverter
                                         _groupshapes = _shaperange.GroupItems;
                                         for (int _items = 1; _items <= _groupshapes.Count; _items++)
                                         {
-                                            string text = _groupshapes.Range(_items).TextFrame.TextRange.Text;
-                                            WindowsFormsApplication1zz.EllerioFont mf = new WindowsFormsApplication1zz.EllerioFont();
-                                            if (mf.HasEllerio(text))
+                                            // An item that fails, such as one without a text frame,
+                                            // is skipped, so the rest of the presentation is still
+                                            // converted.
+                                            try
                                             {
-                                                string outText = "";
-                                                outText = mf.ConvertText(text, outText);
-                                                if(System.Text.RegularExpressions.Regex.IsMatch(text, "[A-Za-z0-9]{2,}"))
+                                                string text = _groupshapes.Range(_items).TextFrame.TextRange.Text;
+                                                WindowsFormsApplication1zz.EllerioFont mf = new WindowsFormsApplication1zz.EllerioFont();
+                                                if (mf.HasEllerio(text))
                                                 {
-                                                    string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                    string outText = "";
+                                                    outText = mf.ConvertText(text, outText);
+                                                    if(System.Text.RegularExpressions.Regex.IsMatch(text, "[A-Za-z0-9]{2,}"))
+                                                    {
+                                                        string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
                                                     
-                                                    if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"","请确认",System.Windows.Forms.MessageBoxButtons.OKCancel,System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+                                                        if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"","请确认",System.Windows.Forms.MessageBoxButtons.OKCancel,System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+                                                        {
+                                                            _groupshapes.Range(_items).TextFrame.TextRange.Text = outText;
+                                                            _groupshapes.Range(_items).TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
+                                                        }
+                                                      
+                                                    }
+                                                    else
                                                     {
                                                         _groupshapes.Range(_items).TextFrame.TextRange.Text = outText;
                                                         _groupshapes.Range(_items).TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
                                                     }
-                                                      
-                                                }
-                                                else
-                                                {
-                                                    _groupshapes.Range(_items).TextFrame.TextRange.Text = outText;
-                                                    _groupshapes.Range(_items).TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
-                                                }
 
+                                                }
                                             }
+                                            catch
+                                            { }
                                         }
                                     }
 
@@ -623,6 +651,9 @@ namespace MnConverter
             }
             catch (Exception er)
             {
+            }
+            finally
+            {
                 if (documentWindow != null)
                     Marshal.ReleaseComObject(documentWindow);
                 if (_presentation != null)
@@ -633,8 +664,8 @@ namespace MnConverter
                     Marshal.ReleaseComObject(_slide);
                 if (_slides != null)
                     Marshal.ReleaseComObject(_slides);
-                if (_shapes != null)
-                    Marshal.ReleaseComObject(_shapes);
+                if (_groupshapes != null)
+                    Marshal.ReleaseComObject(_groupshapes);
                 if (_shaperange != null)
                     Marshal.ReleaseComObject(_shaperange);
 
@@ -681,6 +712,9 @@ namespace MnConverter
             }
             catch (Exception er)
             {
+            }
+            finally
+            {
                 if (documentWindow != null)
                     Marshal.ReleaseComObject(documentWindow);
                 if (selection != null)
@@ -723,6 +757,9 @@ namespace MnConverter
                 }
             }
             catch (Exception er)
+            {
+            }
+            finally
             {
                 if (documentWindow != null)
                     Marshal.ReleaseComObject(documentWindow);
@@ -784,14 +821,18 @@ namespace MnConverter
                     textstr = text.Split(new char[] { '\r', '\a' });
                     for (int i = textstr.Length; i > 0; i--)
                         {
-                            // Every non-empty part gets "\r\a" after it except the one at index 1,
-                            // which goes last with no separator. "x\ry" becomes "y\r\ax".
+                            // Every non-empty part gets a paragraph mark after it except the one at
+                            // index 1, which goes last with no separator. "x\ry" becomes "y\rx".
                             if (textstr[i - 1].Length > 0 && i > 1)
-                                outText = outText + textstr[i - 1] + "\r\a";
+                                outText = outText + textstr[i - 1] + "\r";
                             else
                                 if (textstr[i - 1].Length > 0)
                                     outText = outText + textstr[i - 1];
                         }
+                        // A selection that ends with a paragraph mark keeps it, so its last line
+                        // does not run into the paragraph after it.
+                        if (text.EndsWith("\r"))
+                            outText = outText + "\r";
                         // The whole selected span is replaced, so paragraph and cell formatting
                         // inside it is not kept.
                         rng.Text = outText;
@@ -1045,8 +1086,8 @@ namespace MnConverter
              Microsoft.Office.Interop.Word.Selection wordSelection = WordApp.Selection;
 
              // Word returns a non-empty Text for a collapsed cursor (the character after it), so
-             // this check alone does not prove that anything is selected.
-             if (wordSelection.Text.Length > 0)
+             // the selection's ends are compared to tell that something is selected.
+             if (wordSelection.Start != wordSelection.End)
              {
                  string text = wordSelection.Text;
                  // Collapses to the end first, so assigning Text inserts after the word instead of

@@ -23,9 +23,10 @@ namespace MnConverter
                foreach (Range range in column.Rows)
                 {
                     // Only text cells are converted. Cells without the legacy encoding are left
-                    // unchanged rather than rewritten.
+                    // unchanged rather than rewritten, and so are formula cells, whose formula
+                    // writing Value2 would replace.
                     val = range.Value2 as string;
-                    if (val != null)
+                    if (val != null && !(bool)range.HasFormula)
                     {
                         val2 = "";
                         ommm = new EllerioFont();
@@ -54,7 +55,7 @@ namespace MnConverter
                     // limit.
                     if (j > 2000) break;
                     string val = cell.Value2 as string;
-                    if (val != null)
+                    if (val != null && !(bool)cell.HasFormula)
                     {
                         string val2 = "";
                         EllerioFont ommm = new EllerioFont();
@@ -80,7 +81,8 @@ namespace MnConverter
 
             int i = 0;
             int j = 0;
-            foreach (Worksheet sheet in workbook.Sheets)
+            // Worksheets leaves out chart sheets, which Sheets also holds and which hold no cells.
+            foreach (Worksheet sheet in workbook.Worksheets)
             {
                 foreach (Range range in sheet.Columns)
                 {
@@ -93,7 +95,7 @@ namespace MnConverter
                         // Value2 is a string only for text cells, so numbers, dates and empty
                         // cells are skipped.
                         string val = cell.Value2 as string;
-                        if (val != null)
+                        if (val != null && !(bool)cell.HasFormula)
                         {
                             string val2 = "";
                             EllerioFont ommm = new EllerioFont();
@@ -129,18 +131,19 @@ namespace MnConverter
                 {
                     val = range.Value2 as string;
 
-                    // Empty strings are skipped so that blank text cells are not written back.
-                    if (val != null && val.Length > 0)
+                    // Empty strings are skipped so that blank text cells are not written back, and
+                    // formula cells so that their formula stays.
+                    if (val != null && val.Length > 0 && !(bool)range.HasFormula)
                     {
                         var temp = val.Split('\n');
                         string result = "";
                         // Walks the lines from last to first and drops empty ones, so "a\n\nb"
-                        // becomes "b\na". A newline is appended only while k > 1, which keeps the
-                        // first line from getting a trailing newline.
+                        // becomes "b\na". A newline goes before every line but the first one
+                        // written, so the result never ends with a newline.
                         for (int k = temp.Length; k > 0; k--)
                         {
-                            if (temp[k - 1].Length > 0 && k > 1)
-                                result += temp[k - 1] + '\n';
+                            if (temp[k - 1].Length > 0 && result.Length > 0)
+                                result += '\n' + temp[k - 1];
                             else if (temp[k - 1].Length > 0)
                                 result += temp[k - 1];
                         }

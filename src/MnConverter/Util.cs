@@ -201,7 +201,8 @@ namespace MnConverter
                     }
                 }
 
-                returnStr += Util.ConvertChar(c);
+                // A character with no phonetic form, such as a space, is kept as it is.
+                returnStr += Util.ConvertChar(c) ?? c.ToString();
                 previousChar = c;
 
             }

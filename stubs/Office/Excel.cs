@@ -1,7 +1,8 @@
 // Stand-in for Microsoft Excel as the add-in reaches it through Microsoft.Office.Interop.Excel.
 // Excel is a host program that can't be had here: this keeps a workbook in memory (each sheet a
-// grid of cell values of Excel's size, a string for text and a number otherwise), with only the
-// members that the add-in and the host example call.
+// grid of cell values of Excel's size, a string for text and a number otherwise, or a formula
+// that refers to one cell; a chart sheet holds no cells), with only the members that the add-in
+// and the host example call.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,29 +16,43 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>The selected cells of the active sheet.</summary>
         public Range Selection { get; set; }
 
-        public object ActiveSheet => ActiveWorkbook.Sheets.First();
+        public object ActiveSheet => ActiveWorkbook.Sheets.Cast<object>().First();
     }
 
     public class Workbook
     {
+        /// <summary>Every sheet, worksheets and chart sheets.</summary>
         public Sheets Sheets { get; } = new Sheets();
+
+        public IEnumerable<Worksheet> Worksheets => Sheets.OfType<Worksheet>();
     }
 
-    public class Sheets : IEnumerable<Worksheet>
+    public class Sheets : IEnumerable
     {
-        private readonly List<Worksheet> sheets = new List<Worksheet>();
+        private readonly List<object> sheets = new List<object>();
 
         public int Count => sheets.Count;
 
         public Worksheet AddSheet()
         {
-            sheets.Add(new Worksheet());
-            return sheets.Last();
+            Worksheet sheet = new Worksheet();
+            sheets.Add(sheet);
+            return sheet;
         }
 
-        public IEnumerator<Worksheet> GetEnumerator() => sheets.GetEnumerator();
+        public Chart AddChart()
+        {
+            Chart chart = new Chart();
+            sheets.Add(chart);
+            return chart;
+        }
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public IEnumerator GetEnumerator() => sheets.GetEnumerator();
+    }
+
+    /// <summary>A chart sheet.</summary>
+    public class Chart
+    {
     }
 
     public class Worksheet
@@ -47,6 +62,9 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>The filled cells by 1-based row and column.</summary>
         internal readonly Dictionary<(int, int), object> Cells = new Dictionary<(int, int), object>();
+
+        /// <summary>The formulas of formula cells by 1-based row and column, each a reference to one cell such as "=D1".</summary>
+        internal readonly Dictionary<(int, int), string> Formulas = new Dictionary<(int, int), string>();
 
         /// <summary>Every column of the sheet's grid.</summary>
         public Range Columns => new Range(this, 1, 1, RowCount, ColumnCount, Microsoft.Office.Interop.Excel.Range.Kind.Columns);
@@ -58,8 +76,17 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>The last filled row and column, or (0, 0) on an empty sheet.</summary>
-        public (int Row, int Column) Used => (Cells.Keys.Select(k => k.Item1).DefaultIfEmpty().Max(),
-            Cells.Keys.Select(k => k.Item2).DefaultIfEmpty().Max());
+        public (int Row, int Column) Used => (Cells.Keys.Concat(Formulas.Keys).Select(k => k.Item1).DefaultIfEmpty().Max(),
+            Cells.Keys.Concat(Formulas.Keys).Select(k => k.Item2).DefaultIfEmpty().Max());
+
+        /// <summary>An A1-style cell reference as its 1-based row and column.</summary>
+        public static int[] Cell(string reference)
+        {
+            int column = 0, i = 0;
+            for (; i < reference.Length && char.IsLetter(reference[i]); i++)
+                column = column * 26 + char.ToUpperInvariant(reference[i]) - 'A' + 1;
+            return new[] { int.Parse(reference.Substring(i)), column };
+        }
     }
 
     /// <summary>
@@ -97,20 +124,48 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        /// <summary>The value of the range's first cell: a string for text, a number, or null when empty.</summary>
+        /// <summary>
+        /// The value of the range's first cell: a string for text, a number, or null when empty; a
+        /// formula cell gives the value of the cell it refers to. Setting it replaces a formula.
+        /// </summary>
         public object Value2
         {
             get
             {
                 object value;
+                string formula;
+                if (sheet.Formulas.TryGetValue((row1, column1), out formula))
+                {
+                    int[] cell = Worksheet.Cell(formula.Substring(1));
+                    return sheet.Range(cell[0], cell[1], cell[0], cell[1]).Value2;
+                }
                 return sheet.Cells.TryGetValue((row1, column1), out value) ? value : null;
             }
             set
             {
+                sheet.Formulas.Remove((row1, column1));
                 if (value == null)
                     sheet.Cells.Remove((row1, column1));
                 else
                     sheet.Cells[(row1, column1)] = value;
+            }
+        }
+
+        /// <summary>Whether the first cell holds a formula.</summary>
+        public object HasFormula => sheet.Formulas.ContainsKey((row1, column1));
+
+        /// <summary>The first cell's formula, or its value as text; setting it gives the cell a formula.</summary>
+        public string Formula
+        {
+            get
+            {
+                string formula;
+                return sheet.Formulas.TryGetValue((row1, column1), out formula) ? formula : System.Convert.ToString(Value2, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            set
+            {
+                sheet.Cells.Remove((row1, column1));
+                sheet.Formulas[(row1, column1)] = value;
             }
         }
 

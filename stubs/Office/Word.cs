@@ -247,10 +247,10 @@ namespace Microsoft.Office.Interop.Word
             set { Span = new Range(Span.Document, Math.Min(Span.Start, value), value); }
         }
 
-        /// <summary>The selected text, empty at a collapsed cursor; setting it replaces the selection.</summary>
+        /// <summary>The selected text, or as in Word the character after a collapsed cursor; setting it replaces the selection.</summary>
         public string Text
         {
-            get { return Span.Text; }
+            get { return Span.Start == Span.End && Span.End < Span.Document.Text.Length ? Span.Document.Text.Substring(Span.Start, 1) : Span.Text; }
             set { Span.Text = value; }
         }
 

@@ -251,7 +251,10 @@ namespace OfficeHost
             return text.ToString();
         }
 
-        /// <summary>Rows of tab-separated cells, "\\n" a line break inside a cell; "---" starts a new sheet.</summary>
+        /// <summary>
+        /// Rows of tab-separated cells, "\\n" a line break inside a cell, "=D1" a formula; "---" starts
+        /// a new sheet, "--- chart" a new sheet after a chart sheet.
+        /// </summary>
         private static void OpenExcel(string file, string selection, out object host, out Action print)
         {
             Excel._Application excel = new Excel._Application();
@@ -259,8 +262,10 @@ namespace OfficeHost
             int row = 0;
             foreach (string line in file.TrimEnd('\n').Split('\n'))
             {
-                if (line == "---")
+                if (line == "---" || line == "--- chart")
                 {
+                    if (line == "--- chart")
+                        excel.ActiveWorkbook.Sheets.AddChart();
                     sheet = excel.ActiveWorkbook.Sheets.AddSheet();
                     row = 0;
                     continue;
@@ -271,7 +276,9 @@ namespace OfficeHost
                 {
                     string value = cells[column - 1].Replace("\\n", "\n");
                     double number;
-                    if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+                    if (value.StartsWith("="))
+                        sheet.Range(row, column, row, column).Formula = value;
+                    else if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                         sheet.Range(row, column, row, column).Value2 = number;
                     else if (value != "")
                         sheet.Range(row, column, row, column).Value2 = value;
@@ -284,27 +291,28 @@ namespace OfficeHost
             }
             else
             {
-                int[][] corners = selection.Split(':').Select(Cell).ToArray();
+                int[][] corners = selection.Split(':').Select(Excel.Worksheet.Cell).ToArray();
                 int[] last = corners[corners.Length - 1];
                 excel.Selection = active.Range(corners[0][0], corners[0][1], last[0], last[1]);
             }
             host = excel;
             print = () =>
             {
-                Console.WriteLine(string.Join("\n---\n", excel.ActiveWorkbook.Sheets.Select(s =>
-                    string.Join("\n", Enumerable.Range(1, s.Used.Row).Select(r =>
+                string separator = "";
+                foreach (object sheetOrChart in excel.ActiveWorkbook.Sheets)
+                {
+                    Excel.Worksheet s = sheetOrChart as Excel.Worksheet;
+                    if (s == null)
+                    {
+                        separator = "--- chart\n";
+                        continue;
+                    }
+                    Console.WriteLine(separator + string.Join("\n", Enumerable.Range(1, s.Used.Row).Select(r =>
                         string.Join("\t", Enumerable.Range(1, s.Used.Column).Select(c =>
-                            Convert.ToString(s.Range(r, c, r, c).Value2, CultureInfo.InvariantCulture)?.Replace("\n", "\\n"))))))));
+                            s.Range(r, c, r, c).Formula.Replace("\n", "\\n"))))));
+                    separator = "---\n";
+                }
             };
-        }
-
-        /// <summary>An A1-style cell reference as its 1-based row and column.</summary>
-        private static int[] Cell(string reference)
-        {
-            int column = 0, i = 0;
-            for (; i < reference.Length && char.IsLetter(reference[i]); i++)
-                column = column * 26 + char.ToUpperInvariant(reference[i]) - 'A' + 1;
-            return new[] { int.Parse(reference.Substring(i)), column };
         }
     }
 }

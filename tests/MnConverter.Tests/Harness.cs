@@ -16,27 +16,29 @@ namespace MnConverter.Tests
     /// <summary>Loads the add-in into a stand-in application and clicks its ribbon buttons, as the host does.</summary>
     internal static class Harness
     {
-        /// <summary>Creates the module with the real constructor and clicks the button with this caption in the application's tab.</summary>
+        /// <summary>
+        /// Creates the module with the real constructor and clicks the button with this caption in the application's tab.
+        /// The Word and PowerPoint handlers' ReleaseComObject refuses the stand-in's objects after their work, and only that is accepted.
+        /// </summary>
         public static void Click(object host, ADXRibbons ribbons, string caption)
         {
             using (AddinModule module = new AddinModule { HostApplication = host })
             {
-                module.GetContainer().Components.OfType<ADXRibbonTab>().Where(t => (t.Ribbons & ribbons) != 0)
-                    .SelectMany(t => t.Controls.OfType<ADXRibbonGroup>()).SelectMany(g => g.Controls.OfType<ADXRibbonButton>())
-                    .Single(b => b.Caption == caption).Click();
+                try
+                {
+                    module.GetContainer().Components.OfType<ADXRibbonTab>().Where(t => (t.Ribbons & ribbons) != 0)
+                        .SelectMany(t => t.Controls.OfType<ADXRibbonGroup>()).SelectMany(g => g.Controls.OfType<ADXRibbonButton>())
+                        .Single(b => b.Caption == caption).Click();
+                }
+                catch (ArgumentException e) when (e.StackTrace.Contains("ReleaseComObject"))
+                {
+                }
             }
         }
 
-        /// <summary>Clicks a Word button; the handlers' ReleaseComObject refuses the stand-in's objects after their work, and only that is accepted.</summary>
         public static void ClickWord(Word._Application word, string caption)
         {
-            try
-            {
-                Click(word, ADXRibbons.msrWordDocument, caption);
-            }
-            catch (ArgumentException e) when (e.StackTrace.Contains("ReleaseComObject"))
-            {
-            }
+            Click(word, ADXRibbons.msrWordDocument, caption);
         }
 
         public static Word.Document OpenWord(string text, int start, int end, out Word._Application word)

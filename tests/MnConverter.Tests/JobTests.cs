@@ -41,9 +41,9 @@ namespace MnConverter.Tests
         public void W3_ReversesTheSelectedLines()
         {
             Word._Application word;
-            Word.Document document = OpenWord("a\rb\rc\r", 0, 6, out word);
+            Word.Document document = OpenWord("a\rb\rc\r", 0, 4, out word);
             ClickWord(word, "行倒序");
-            Assert.Equal("c\r\ab\r\aa", document.Text);
+            Assert.Equal("b\ra\rc\r", document.Text);
         }
 
         [Fact]
@@ -95,6 +95,11 @@ namespace MnConverter.Tests
             ClickWord(word, "转写音标");
             Assert.Equal("ᠮᠠ[mɑ] x\r", document.Text);
             Assert.Equal("Arial", document.FontAt(2, "Name"));
+
+            // Nothing is selected at a collapsed cursor.
+            document = OpenWord("ᠮᠠ\r", 0, 0, out word);
+            ClickWord(word, "转写音标");
+            Assert.Equal("ᠮᠠ\r", document.Text);
         }
 
         [Fact]
@@ -109,17 +114,18 @@ namespace MnConverter.Tests
         [Fact]
         public void P2_ConvertsEveryShapeOfThePresentation()
         {
-            PowerPoint.Shape box = TextBox(Legacy + "\r中文"), table = new PowerPoint.Shape(new[] { new[] { Legacy, "" } }),
-                smartArt = new PowerPoint.Shape(new[] { Legacy }), chinese = new PowerPoint.Shape(MsoShapeType.msoPlaceholder, "中文");
+            // A cell and an item without a text frame fail and are skipped.
+            PowerPoint.Shape box = TextBox(Legacy + "\r中文"), table = new PowerPoint.Shape(new[] { new[] { null, Legacy, "" } }),
+                smartArt = new PowerPoint.Shape(new[] { null, Legacy }), chinese = new PowerPoint.Shape(MsoShapeType.msoPlaceholder, "中文");
             PowerPoint._Application powerPoint = OpenPowerPoint(0, 0, new[] { box, new PowerPoint.Shape(MsoShapeType.msoPicture, null) },
                 new[] { table, smartArt, chinese });
             Click(powerPoint, ADXRibbons.msrPowerPointPresentation, "转换全文");
             Assert.Equal(Mongolian + "\r中文", box.TextFrame.TextRange.Text);
-            Assert.Equal(Mongolian, table.Table.Rows[0][0].TextFrame.TextRange.Text);
-            Assert.Equal(Mongolian, smartArt.GroupItems.Single().TextFrame.TextRange.Text);
+            Assert.Equal(Mongolian, table.Table.Rows[0][1].TextFrame.TextRange.Text);
+            Assert.Equal(Mongolian, smartArt.GroupItems.Last().TextFrame.TextRange.Text);
             Assert.Equal("Mongolian White", box.TextFrame.TextRange.Font.NameComplexScript);
-            Assert.Equal("Mongolian White", table.Table.Rows[0][0].TextFrame.TextRange.Font.NameComplexScript);
-            Assert.Equal("Mongolian White", smartArt.GroupItems.Single().TextFrame.TextRange.Font.NameComplexScript);
+            Assert.Equal("Mongolian White", table.Table.Rows[0][1].TextFrame.TextRange.Font.NameComplexScript);
+            Assert.Equal("Mongolian White", smartArt.GroupItems.Last().TextFrame.TextRange.Font.NameComplexScript);
             Assert.Null(chinese.TextFrame.TextRange.Font.NameComplexScript);
         }
 
@@ -163,17 +169,23 @@ namespace MnConverter.Tests
             Assert.Equal("ᠮᠠ[mɑ] x", powerPoint.ActiveWindow.Presentation.Slides._Index(1).Shapes.First().TextFrame.TextRange.Text);
         }
 
-        /// <summary>A workbook of two sheets: A1 legacy, B1 a number, A2 legacy on the first; A1 legacy on the second.</summary>
+        /// <summary>
+        /// A workbook of two sheets with a chart sheet between them: A1 legacy, B1 a number, C1 a formula that
+        /// refers to D1 legacy, A2 legacy on the first, where A1:C1 is selected; A1 legacy on the second.
+        /// </summary>
         private static Excel._Application Workbook(out Excel.Worksheet first, out Excel.Worksheet second)
         {
             Excel._Application excel = new Excel._Application();
             first = excel.ActiveWorkbook.Sheets.AddSheet();
+            excel.ActiveWorkbook.Sheets.AddChart();
             second = excel.ActiveWorkbook.Sheets.AddSheet();
             first.Range(1, 1, 1, 1).Value2 = Legacy;
             first.Range(1, 2, 1, 2).Value2 = 5.0;
+            first.Range(1, 3, 1, 3).Formula = "=D1";
+            first.Range(1, 4, 1, 4).Value2 = Legacy;
             first.Range(2, 1, 2, 1).Value2 = Legacy;
             second.Range(1, 1, 1, 1).Value2 = Legacy;
-            excel.Selection = first.Range(1, 1, 1, 2);
+            excel.Selection = first.Range(1, 1, 1, 3);
             return excel;
         }
 
@@ -183,7 +195,8 @@ namespace MnConverter.Tests
             Excel.Worksheet first, second;
             Excel._Application excel = Workbook(out first, out second);
             Click(excel, ADXRibbons.msrExcelWorkbook, "转换选中");
-            Assert.Equal(new object[] { Mongolian, 5.0, Legacy }, new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2, first.Range(2, 1, 2, 1).Value2 });
+            Assert.Equal(new object[] { Mongolian, 5.0, Legacy, "=D1" },
+                new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2, first.Range(2, 1, 2, 1).Value2, first.Range(1, 3, 1, 3).Formula });
         }
 
         [Fact]
@@ -192,8 +205,8 @@ namespace MnConverter.Tests
             Excel.Worksheet first, second;
             Excel._Application excel = Workbook(out first, out second);
             Click(excel, ADXRibbons.msrExcelWorkbook, "转换本表");
-            Assert.Equal(new object[] { Mongolian, 5.0, Mongolian, Legacy },
-                new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2, first.Range(2, 1, 2, 1).Value2, second.Range(1, 1, 1, 1).Value2 });
+            Assert.Equal(new object[] { Mongolian, 5.0, Mongolian, "=D1", Mongolian, Legacy }, new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2,
+                first.Range(2, 1, 2, 1).Value2, first.Range(1, 3, 1, 3).Formula, first.Range(1, 3, 1, 3).Value2, second.Range(1, 1, 1, 1).Value2 });
         }
 
         [Fact]
@@ -202,8 +215,8 @@ namespace MnConverter.Tests
             Excel.Worksheet first, second;
             Excel._Application excel = Workbook(out first, out second);
             Click(excel, ADXRibbons.msrExcelWorkbook, "转换全部表");
-            Assert.Equal(new object[] { Mongolian, 5.0, Mongolian, Mongolian },
-                new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2, first.Range(2, 1, 2, 1).Value2, second.Range(1, 1, 1, 1).Value2 });
+            Assert.Equal(new object[] { Mongolian, 5.0, Mongolian, "=D1", Mongolian }, new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2,
+                first.Range(2, 1, 2, 1).Value2, first.Range(1, 3, 1, 3).Formula, second.Range(1, 1, 1, 1).Value2 });
         }
 
         [Fact]
@@ -213,8 +226,9 @@ namespace MnConverter.Tests
             Excel._Application excel = Workbook(out first, out second);
             first.Range(1, 1, 1, 1).Value2 = "a\nb";
             first.Range(1, 2, 1, 2).Value2 = "c\nd";
+            first.Range(1, 4, 1, 4).Value2 = "e\nf";
             Click(excel, ADXRibbons.msrExcelWorkbook, "行倒序");
-            Assert.Equal(new object[] { "b\na", "d\nc" }, new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2 });
+            Assert.Equal(new object[] { "b\na", "d\nc", "=D1" }, new[] { first.Range(1, 1, 1, 1).Value2, first.Range(1, 2, 1, 2).Value2, first.Range(1, 3, 1, 3).Formula });
         }
 
         [Fact]

@@ -113,7 +113,7 @@ namespace MnConverter.Tests
                 foreach (int[] cell in new[] { new[] { 2001, 1 }, new[] { 2002, 1 }, new[] { 1, 501 }, new[] { 1, 502 } })
                     sheet.Range(cell[0], cell[1], cell[0], cell[1]).Value2 = Legacy;
             }
-            Excel.Worksheet[] sheets = excel.ActiveWorkbook.Sheets.ToArray();
+            Excel.Worksheet[] sheets = excel.ActiveWorkbook.Worksheets.ToArray();
             object[] Cells(Excel.Worksheet sheet) => new[] { sheet.Range(2001, 1, 2001, 1).Value2, sheet.Range(2002, 1, 2002, 1).Value2,
                 sheet.Range(1, 501, 1, 501).Value2, sheet.Range(1, 502, 1, 502).Value2 };
 
