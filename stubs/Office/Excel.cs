@@ -40,11 +40,9 @@ namespace Microsoft.Office.Interop.Excel
             return sheet;
         }
 
-        public Chart AddChart()
+        public void AddChart()
         {
-            Chart chart = new Chart();
-            sheets.Add(chart);
-            return chart;
+            sheets.Add(new Chart());
         }
 
         public IEnumerator GetEnumerator() => sheets.GetEnumerator();
