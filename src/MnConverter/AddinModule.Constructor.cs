@@ -71,7 +71,7 @@ namespace MnConverter
             adxRibbonButton287.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuoJi_OnYinBiao);
             adxRibbonButton288.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuoJi_OnYinBiao);
             adxRibbonButton289.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuoJi_OnYinBiao);
-            // Button 310 joins this group, not the adxRibbonButtonGuojiYinbiao_OnClick group at
+            // Button 310 joins this group, not the adxRibbonButtonPPGuojiYinbiao_OnClick group at
             // the end that takes 290 to 309 and 311.
             adxRibbonButton310.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuoJi_OnYinBiao);
             adxRibbonButton15.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuoJi_OnYinBiao);
@@ -116,148 +116,147 @@ namespace MnConverter
             adxRibbonButton49.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuoJi_OnYinBiao);
             adxRibbonButton50.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuoJi_OnYinBiao);
 
-            // Button 45 goes to adxRibbonButton9_OnNum1, even though the buttons numbered on
-            // either side of it (44, 46) are wired elsewhere. The "9" in this handler's name does
-            // not bind it to adxRibbonButton9, which is wired at line 31 to
-            // adxRibbonButton9_OnClick. This handler serves 45 and 51 through 139.
-            adxRibbonButton45.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton51.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton52.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton53.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton54.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton55.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton56.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton57.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton58.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton59.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton60.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton61.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton62.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton63.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton64.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton65.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton66.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton67.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton68.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton69.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton70.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton71.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton72.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton73.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton74.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton75.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton76.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton77.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton78.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton79.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton80.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton81.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton82.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton83.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton84.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton85.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton86.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton87.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton88.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton89.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton90.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton91.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton92.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton93.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton94.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton95.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton96.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton97.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton98.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton99.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton100.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton101.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton102.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton103.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton104.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton105.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton106.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton107.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton108.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton109.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton110.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton111.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton112.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton113.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton114.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton115.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton116.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton117.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton118.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton119.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton120.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton121.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton122.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton123.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton124.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton125.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton126.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton127.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton128.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton129.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton130.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton131.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton132.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton133.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton134.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton135.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton136.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton137.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton138.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
-            adxRibbonButton139.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButton9_OnNum1);
+            // Button 45 goes to adxRibbonButtonNum_OnClick, even though the buttons numbered on
+            // either side of it (44, 46) are wired elsewhere. This handler serves 45 and 51
+            // through 139.
+            adxRibbonButton45.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton51.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton52.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton53.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton54.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton55.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton56.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton57.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton58.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton59.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton60.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton61.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton62.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton63.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton64.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton65.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton66.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton67.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton68.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton69.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton70.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton71.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton72.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton73.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton74.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton75.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton76.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton77.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton78.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton79.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton80.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton81.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton82.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton83.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton84.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton85.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton86.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton87.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton88.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton89.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton90.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton91.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton92.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton93.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton94.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton95.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton96.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton97.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton98.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton99.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton100.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton101.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton102.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton103.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton104.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton105.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton106.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton107.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton108.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton109.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton110.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton111.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton112.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton113.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton114.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton115.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton116.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton117.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton118.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton119.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton120.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton121.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton122.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton123.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton124.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton125.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton126.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton127.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton128.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton129.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton130.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton131.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton132.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton133.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton134.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton135.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton136.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton137.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton138.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
+            adxRibbonButton139.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonNum_OnClick);
 
-            // adxRibbonButtonGuojiYinbiao_OnClick is a different method from
-            // adxRibbonButtonGuoJi_OnYinBiao used above; the names differ only in casing and word
-            // order. When adding a button, check the exact handler name of the group it belongs
-            // to. This group is 140 to 178, plus 290 to 309 and 311 further down.
-            adxRibbonButton140.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton141.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton142.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton143.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton144.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton145.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton146.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton147.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton148.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton149.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton150.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton151.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton152.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton153.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton154.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton155.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton156.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton157.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton158.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton159.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton160.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton161.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton162.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton163.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton164.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton165.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton166.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton167.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton168.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton169.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton170.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton171.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton172.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton173.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton174.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton175.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton176.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton177.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton178.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            // Button 179 is the only button wired to adxRibbonButtonGuojiYinbiao_OnClickOneWord.
+            // adxRibbonButtonPPGuojiYinbiao_OnClick is the PowerPoint twin of
+            // adxRibbonButtonGuoJi_OnYinBiao used above. When adding a button, check the exact
+            // handler name of the group it belongs to. This group is 140 to 178, plus 290 to 309
+            // and 311 further down.
+            adxRibbonButton140.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton141.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton142.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton143.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton144.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton145.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton146.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton147.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton148.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton149.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton150.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton151.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton152.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton153.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton154.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton155.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton156.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton157.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton158.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton159.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton160.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton161.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton162.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton163.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton164.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton165.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton166.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton167.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton168.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton169.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton170.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton171.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton172.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton173.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton174.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton175.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton176.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton177.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton178.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            // Button 179 is the only button wired to adxRibbonButtonPPGuojiYinbiao_OnClickOneWord.
             // It closes the 140 to 178 run, the same way 44 stands apart from its neighbours
             // above.
-            adxRibbonButton179.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClickOneWord);
+            adxRibbonButton179.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClickOneWord);
 
             // adxRibbonButtonPPNum_OnClick serves every button from 180 through 269 without gaps.
             adxRibbonButton180.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPNum_OnClick);
@@ -355,29 +354,29 @@ namespace MnConverter
             adxRibbonButton269.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPNum_OnClick);
 
             // Buttons 290 to 309 share the handler of the 140 to 178 run. Button 310 is skipped
-            // here because it is wired at line 58 to adxRibbonButtonGuoJi_OnYinBiao.
-            adxRibbonButton290.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton291.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton292.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton293.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton294.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton295.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton296.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton297.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton298.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton299.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton300.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton301.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton302.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton303.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton304.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton305.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton306.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton307.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton308.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
-            adxRibbonButton309.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
+            // here because it is wired above to adxRibbonButtonGuoJi_OnYinBiao.
+            adxRibbonButton290.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton291.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton292.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton293.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton294.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton295.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton296.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton297.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton298.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton299.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton300.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton301.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton302.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton303.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton304.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton305.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton306.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton307.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton308.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
+            adxRibbonButton309.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
             // Button 311 belongs to this group even though 310, between it and 309, does not.
-            adxRibbonButton311.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonGuojiYinbiao_OnClick);
+            adxRibbonButton311.OnClick += new ADXRibbonOnAction_EventHandler(adxRibbonButtonPPGuojiYinbiao_OnClick);
         }
     }
 }

@@ -326,7 +326,7 @@ namespace MnConverter
         /// <summary>
         /// Inserts the symbol stored in the clicked button's Description at the PowerPoint cursor.
         /// </summary>
-        private void adxRibbonButtonGuojiYinbiao_OnClick(object sender, IRibbonControl control, bool pressed)
+        private void adxRibbonButtonPPGuojiYinbiao_OnClick(object sender, IRibbonControl control, bool pressed)
         {
             Microsoft.Office.Interop.PowerPoint.DocumentWindow documentWindow = null;
             Microsoft.Office.Interop.PowerPoint.Selection selection = null;
@@ -412,7 +412,7 @@ namespace MnConverter
         /// Appends the selected word's phonetic form in square brackets right after the PowerPoint
         /// selection; the original text is kept.
         /// </summary>
-        private void adxRibbonButtonGuojiYinbiao_OnClickOneWord(object sender, IRibbonControl control, bool pressed)
+        private void adxRibbonButtonPPGuojiYinbiao_OnClickOneWord(object sender, IRibbonControl control, bool pressed)
         {
             Microsoft.Office.Interop.PowerPoint.DocumentWindow documentWindow = null;
             Microsoft.Office.Interop.PowerPoint.Selection selection = null;
@@ -1018,7 +1018,7 @@ namespace MnConverter
          /// <summary>
          /// Inserts the clicked button's Caption at the Word cursor with the MS Mincho font.
          /// </summary>
-         private void adxRibbonButton9_OnNum1(object sender, IRibbonControl control, bool pressed)
+         private void adxRibbonButtonNum_OnClick(object sender, IRibbonControl control, bool pressed)
          {
              ADXRibbonButton buttonNum = (sender as ADXRibbonButton);
              if (buttonNum != null)
