@@ -14,10 +14,8 @@ namespace MnConverter
         {
             Range selectRange = ExcelApp.Selection;
 
-            var i = selectRange.Columns.Count;
-            var j = selectRange.Rows.Count;
             string val;
-            EllerioFont ommm;
+            EllerioFont mf;
             string val2;
             foreach (Range column in selectRange.Columns)
                foreach (Range range in column.Rows)
@@ -29,10 +27,10 @@ namespace MnConverter
                     if (val != null && !(bool)range.HasFormula)
                     {
                         val2 = "";
-                        ommm = new EllerioFont();
-                        if (ommm.HasEllerio(val))
+                        mf = new EllerioFont();
+                        if (mf.HasEllerio(val))
                         {
-                            val2 = ommm.ConvertText(val, val2);
+                            val2 = mf.ConvertText(val, val2);
                             range.Value2 = val2;
                         }
                     }
@@ -58,10 +56,10 @@ namespace MnConverter
                     if (val != null && !(bool)cell.HasFormula)
                     {
                         string val2 = "";
-                        EllerioFont ommm = new EllerioFont();
-                        if (ommm.HasEllerio(val))
+                        EllerioFont mf = new EllerioFont();
+                        if (mf.HasEllerio(val))
                         {
-                            val2 = ommm.ConvertText(val, val2);
+                            val2 = mf.ConvertText(val, val2);
                             cell.Value2 = val2;
                         }
 
@@ -77,7 +75,6 @@ namespace MnConverter
         private void adxRibbonButton_OnExcelAllSheet(object sender, AddinExpress.MSO.IRibbonControl control, bool pressed)
         {
             Workbook workbook = ExcelApp.ActiveWorkbook;
-            var count = workbook.Sheets.Count;
 
             int i = 0;
             int j = 0;
@@ -98,10 +95,10 @@ namespace MnConverter
                         if (val != null && !(bool)cell.HasFormula)
                         {
                             string val2 = "";
-                            EllerioFont ommm = new EllerioFont();
-                            if (ommm.HasEllerio(val))
+                            EllerioFont mf = new EllerioFont();
+                            if (mf.HasEllerio(val))
                             {
-                                val2 = ommm.ConvertText(val, val2);
+                                val2 = mf.ConvertText(val, val2);
                                 cell.Value2 = val2;
                             }
                         }
@@ -123,8 +120,6 @@ namespace MnConverter
         {
             Range selectRange = ExcelApp.Selection;
 
-            var i = selectRange.Columns.Count;
-            var j = selectRange.Rows.Count;
             string val;
             foreach (Range column in selectRange.Columns)
                 foreach (Range range in column.Rows)

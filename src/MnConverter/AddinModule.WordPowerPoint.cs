@@ -210,27 +210,27 @@ namespace MnConverter
                 // valid.
                 for (int i = document_content_paragraphs.Count; i > 0; i--)
                 {
-                    Paragraph _pragraph = document_content_paragraphs[i];
+                    Paragraph _paragraph = document_content_paragraphs[i];
                     // Skips empty paragraphs: a lone paragraph mark, a table end-of-cell mark
                     // ("\r" plus the bell character), or "/" before the mark.
-                    if (_pragraph.Range.Text != null && _pragraph.Range.Text != "\r\u0007" && _pragraph.Range.Text != "\r" && _pragraph.Range.Text != "/\r")
+                    if (_paragraph.Range.Text != null && _paragraph.Range.Text != "\r\u0007" && _paragraph.Range.Text != "\r" && _paragraph.Range.Text != "/\r")
                     {
                         string outText = "";
                         // A fresh converter is created per paragraph.
                         WindowsFormsApplication1zz.EllerioFont mf = new WindowsFormsApplication1zz.EllerioFont();
                         
-                        Boolean hasEllerio = mf.HasEllerio(_pragraph.Range.Text);
+                        Boolean hasEllerio = mf.HasEllerio(_paragraph.Range.Text);
 
                         if (hasEllerio)
                         {
-                            outText = mf.ConvertText(_pragraph.Range.Text, outText);
+                            outText = mf.ConvertText(_paragraph.Range.Text, outText);
                             // Assigning Range.Text replaces the whole paragraph, including its
                             // closing mark, with the converted string.
-                            _pragraph.Range.Text = outText;
+                            _paragraph.Range.Text = outText;
                             // Name and NameAscii are both set so Latin-range characters also
                             // render in the Mongolian font.
-                            _pragraph.Range.Font.Name = "Mongolian White";
-                            _pragraph.Range.Font.NameAscii = "Mongolian White";   
+                            _paragraph.Range.Font.Name = "Mongolian White";
+                            _paragraph.Range.Font.NameAscii = "Mongolian White";   
                         }                                      
                     }
                 }
@@ -477,7 +477,7 @@ namespace MnConverter
                         // Count inclusive.
                         for (int slideNo = 1; slideNo <= _slides.Count; slideNo++)
                         {
-                            _slide = (Microsoft.Office.Interop.PowerPoint.Slide)_slides._Index(slideNo);
+                            _slide = _slides._Index(slideNo);
                             _shapes = _slide.Shapes;
 
                             if (_shapes != null)
@@ -516,12 +516,12 @@ namespace MnConverter
                                                     // asks first; "a" alone or "a b" does not.
                                                     if(System.Text.RegularExpressions.Regex.IsMatch(text, "[A-Za-z0-9]{2,}"))
                                                     {
-                                                        string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                        string message = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
                                                         
                                                         // The dialog shows the converted text, and only OK
                                                         // writes it; Cancel leaves the shape unchanged and
                                                         // the loop continues.
-                                                        if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"", "请确认", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+                                                        if (System.Windows.Forms.MessageBox.Show(message + "\n\"" + outText + "\"", "请确认", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                                                         {
                                                             _shaperange.TextEffect.Text = outText;
                                                             // NameComplexScript is set because the converted
@@ -553,8 +553,8 @@ namespace MnConverter
                                         Microsoft.Office.Interop.PowerPoint.Columns _tableColumns = table.Columns;
                                         for (int col = 1; col <= _tableColumns.Count; col++)
                                         {
-                                            Microsoft.Office.Interop.PowerPoint.Column _tableColumnsCell = (Microsoft.Office.Interop.PowerPoint.Column)_tableColumns._Index(col);
-                                            Microsoft.Office.Interop.PowerPoint.CellRange _tableColumnRows = _tableColumnsCell.Cells;
+                                            Microsoft.Office.Interop.PowerPoint.Column _tableColumn = _tableColumns._Index(col);
+                                            Microsoft.Office.Interop.PowerPoint.CellRange _tableColumnRows = _tableColumn.Cells;
                                             for (int rows = 1; rows <= _tableColumnRows.Count; rows++)
                                             {
                                                 // A cell that fails is skipped like a shape without
@@ -562,7 +562,7 @@ namespace MnConverter
                                                 // still converted.
                                                 try
                                                 {
-                                                    Microsoft.Office.Interop.PowerPoint.Cell _tableColumnRowsCell = (Microsoft.Office.Interop.PowerPoint.Cell)_tableColumnRows._Index(rows);
+                                                    Microsoft.Office.Interop.PowerPoint.Cell _tableColumnRowsCell = _tableColumnRows._Index(rows);
                                                     // Cells without text are skipped before reading
                                                     // TextRange, so empty cells are never rewritten.
                                                     if (_tableColumnRowsCell.Shape.TextFrame.HasText == Microsoft.Office.Core.MsoTriState.msoTrue)
@@ -575,9 +575,9 @@ namespace MnConverter
                                                            if(System.Text.RegularExpressions.Regex.IsMatch(_tableCellText, "[A-Za-z0-9]{2,}"))
                                                            {
                                                                 outText = mf.ConvertText(_tableCellText, outText);
-                                                                string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                                string message = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
 
-                                                                if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"", "请确认", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+                                                                if (System.Windows.Forms.MessageBox.Show(message + "\n\"" + outText + "\"", "请确认", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                                                                 {
                                                                     _tableColumnRowsCell.Shape.TextFrame.TextRange.Text = outText;
                                                                     _tableColumnRowsCell.Shape.TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
@@ -620,9 +620,9 @@ namespace MnConverter
                                                     outText = mf.ConvertText(text, outText);
                                                     if(System.Text.RegularExpressions.Regex.IsMatch(text, "[A-Za-z0-9]{2,}"))
                                                     {
-                                                        string app = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
+                                                        string message = "在第" + slideNo.ToString() + "页同时存在蒙文、英文、数字\n转换后可能格式丢失。\n要转换吗？";
                                                     
-                                                        if (System.Windows.Forms.MessageBox.Show(app + "\n\"" + outText + "\"","请确认",System.Windows.Forms.MessageBoxButtons.OKCancel,System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+                                                        if (System.Windows.Forms.MessageBox.Show(message + "\n\"" + outText + "\"","请确认",System.Windows.Forms.MessageBoxButtons.OKCancel,System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                                                         {
                                                             _groupshapes.Range(_items).TextFrame.TextRange.Text = outText;
                                                             _groupshapes.Range(_items).TextFrame.TextRange.Font.NameComplexScript = "Mongolian White";
@@ -750,8 +750,7 @@ namespace MnConverter
                     string text = textRange.Text;
                     if (text != null)
                     {
-                        string strall = "";
-                        strall = text.Replace("\r", " ");
+                        string strall = text.Replace("\r", " ");
                         textRange.Text = strall;
                     }
                 }
@@ -919,10 +918,9 @@ namespace MnConverter
                     WindowsFormsApplication1zz.EllerioFont mf = new WindowsFormsApplication1zz.EllerioFont();
                     if (mf.HasEllerio(text))
                     {
-                        string outText = "";
                         // Only "\r" is replaced; bell characters from table cells stay as they
                         // are.
-                        outText = text.Replace("\r", " ");
+                        string outText = text.Replace("\r", " ");
                         rng.Text = outText;
                         rng.Select();
                     }
@@ -968,7 +966,6 @@ namespace MnConverter
         /// </summary>
         private void adxRibbonButton9_OnClick(object sender, IRibbonControl control, bool pressed)
         {
-            Document _documentReplace = null;
             Document _document = null;
             Microsoft.Office.Interop.Word.Table _table = null;
             try
@@ -982,15 +979,12 @@ namespace MnConverter
                     // The interop Documents.Add signature takes four optional parameters by ref,
                     // so Missing is passed for each to get the default template.
                     object missing = System.Reflection.Missing.Value;
-                    object missing2 = System.Reflection.Missing.Value;
-                    object missing3 = System.Reflection.Missing.Value;
-                    object missing4 = System.Reflection.Missing.Value;
-                    _document = WordApp.Documents.Add(ref missing, ref missing2, ref missing3, ref missing4);
+                    _document = WordApp.Documents.Add(ref missing, ref missing, ref missing, ref missing);
                     // Start and end of 0 give an empty range at the very beginning of the new
                     // document, where the table is pasted.
-                    object metini = 0;
-                    object metino = 0;
-                    Microsoft.Office.Interop.Word.Range rng = _document.Range(ref metini, ref metino);
+                    object objBegin = 0;
+                    object objEnd = 0;
+                    Microsoft.Office.Interop.Word.Range rng = _document.Range(ref objBegin, ref objEnd);
                     // Copy goes through the system clipboard and overwrites whatever the user had
                     // there.
                     _table.Range.Copy();
@@ -1008,10 +1002,6 @@ namespace MnConverter
                 if (_document != null)
                 {
                     Marshal.ReleaseComObject(_document);
-                }
-                if (_documentReplace != null)
-                {
-                    Marshal.ReleaseComObject(_documentReplace);
                 }
             }
         }
