@@ -10,14 +10,14 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace MnConverter.Tests
 {
-    /// <summary>One test a job of shared/DESIGN.md, through the module's own constructor and ribbon.</summary>
+    /// <summary>One test a ribbon command, through the module's own constructor and ribbon.</summary>
     public class JobTests
     {
         /// <summary>Legacy glyphs and their Unicode Mongolian.</summary>
         internal const string Legacy = "\uE289\uE2B5", Mongolian = "ᠣᠨ";
 
         [Fact]
-        public void W1_ConvertsTheSelection()
+        public void Word_ConvertsTheSelection()
         {
             Word._Application word;
             Word.Document document = OpenWord(Legacy + " x\r" + Legacy + "\r", 0, 5, out word);
@@ -26,7 +26,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W2_ConvertsLegacyParagraphsAndSetsTheMongolianFont()
+        public void Word_ConvertsLegacyParagraphsAndSetsTheMongolianFont()
         {
             Word._Application word;
             Word.Document document = OpenWord(Legacy + "\r中文\r", 0, 0, out word);
@@ -38,7 +38,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W3_ReversesTheSelectedLines()
+        public void Word_ReversesTheSelectedLines()
         {
             Word._Application word;
             Word.Document document = OpenWord("a\rb\rc\r", 0, 4, out word);
@@ -47,7 +47,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W4_JoinsTheSelectedLines()
+        public void Word_JoinsTheSelectedLines()
         {
             Word._Application word;
             Word.Document document = OpenWord(Legacy + "\r" + Legacy + "\r", 0, 6, out word);
@@ -56,7 +56,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W5_CopiesTheSelectedTableIntoANewDocument()
+        public void Word_CopiesTheSelectedTableIntoANewDocument()
         {
             Word._Application word;
             Word.Document document = OpenWord("t\rx\r\ay\r\a\rz\r", 3, 3, out word);
@@ -67,7 +67,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W6_InsertsAnIpaSymbolAtTheCursor()
+        public void Word_InsertsAnIpaSymbolAtTheCursor()
         {
             Word._Application word;
             Word.Document document = OpenWord("ab\r", 1, 1, out word);
@@ -78,7 +78,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W7_InsertsANumberedSymbolAtTheCursor()
+        public void Word_InsertsANumberedSymbolAtTheCursor()
         {
             Word._Application word;
             Word.Document document = OpenWord("ab\r", 1, 1, out word);
@@ -88,7 +88,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W8_AppendsTheIpaOfTheSelectedWord()
+        public void Word_AppendsTheIpaOfTheSelectedWord()
         {
             Word._Application word;
             Word.Document document = OpenWord("ᠮᠠ x\r", 0, 2, out word);
@@ -103,7 +103,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P1_ConvertsTheSelection()
+        public void PowerPoint_ConvertsTheSelection()
         {
             PowerPoint._Application powerPoint = OpenPowerPoint(0, 2, new[] { TextBox(Legacy + Legacy) });
             Click(powerPoint, ADXRibbons.msrPowerPointPresentation, "转换选中");
@@ -112,7 +112,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P2_ConvertsEveryShapeOfThePresentation()
+        public void PowerPoint_ConvertsEveryShapeOfThePresentation()
         {
             // A cell and an item without a text frame fail and are skipped.
             PowerPoint.Shape box = TextBox(Legacy + "\r中文"), table = new PowerPoint.Shape(new[] { new[] { null, Legacy, "" } }),
@@ -130,7 +130,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P3_ReversesTheSelectedLines()
+        public void PowerPoint_ReversesTheSelectedLines()
         {
             PowerPoint._Application powerPoint = OpenPowerPoint(0, 3, new[] { TextBox("a\rb") });
             Click(powerPoint, ADXRibbons.msrPowerPointPresentation, "行倒序");
@@ -138,7 +138,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P4_JoinsTheSelectedLines()
+        public void PowerPoint_JoinsTheSelectedLines()
         {
             PowerPoint._Application powerPoint = OpenPowerPoint(0, 3, new[] { TextBox("a\rb\rc") });
             Click(powerPoint, ADXRibbons.msrPowerPointPresentation, "合并行");
@@ -146,7 +146,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P5_InsertsAnIpaSymbolAtTheCursor()
+        public void PowerPoint_InsertsAnIpaSymbolAtTheCursor()
         {
             PowerPoint._Application powerPoint = OpenPowerPoint(1, 0, new[] { TextBox("ab") });
             Click(powerPoint, ADXRibbons.msrPowerPointPresentation, "ʰ");
@@ -154,7 +154,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P6_InsertsANumberedSymbolAtTheCursor()
+        public void PowerPoint_InsertsANumberedSymbolAtTheCursor()
         {
             PowerPoint._Application powerPoint = OpenPowerPoint(1, 0, new[] { TextBox("ab") });
             Click(powerPoint, ADXRibbons.msrPowerPointPresentation, "⒛");
@@ -162,7 +162,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P7_AppendsTheIpaOfTheSelectedWord()
+        public void PowerPoint_AppendsTheIpaOfTheSelectedWord()
         {
             PowerPoint._Application powerPoint = OpenPowerPoint(0, 2, new[] { TextBox("ᠮᠠ x") });
             Click(powerPoint, ADXRibbons.msrPowerPointPresentation, "转写音标");
@@ -190,7 +190,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void E1_ConvertsTheSelectedCells()
+        public void Excel_ConvertsTheSelectedCells()
         {
             Excel.Worksheet first, second;
             Excel._Application excel = Workbook(out first, out second);
@@ -200,7 +200,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void E2_ConvertsTheActiveSheet()
+        public void Excel_ConvertsTheActiveSheet()
         {
             Excel.Worksheet first, second;
             Excel._Application excel = Workbook(out first, out second);
@@ -210,7 +210,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void E3_ConvertsEverySheet()
+        public void Excel_ConvertsEverySheet()
         {
             Excel.Worksheet first, second;
             Excel._Application excel = Workbook(out first, out second);
@@ -220,7 +220,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void E4_ReversesTheLinesInsideEachSelectedCell()
+        public void Excel_ReversesTheLinesInsideEachSelectedCell()
         {
             Excel.Worksheet first, second;
             Excel._Application excel = Workbook(out first, out second);
@@ -232,7 +232,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void A1_RegistersAndUnregistersTheAddinForEachApplication()
+        public void Addin_RegistersAndUnregistersTheAddinForEachApplication()
         {
             string[] keys = ADXAddinModule.OfficeApplications.Select(a => ADXAddinModule.AddinKey(a, "MnConverter.AddinModule")).ToArray();
             string path = (string)Registry.CurrentUser.OpenSubKey(keys[0])?.GetValue("Path");

@@ -12,7 +12,7 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace MnConverter.Tests
 {
-    /// <summary>The rules that the jobs rest on.</summary>
+    /// <summary>The rules that the ribbon commands rest on.</summary>
     public class RuleTests
     {
         private static string Convert(string text)
@@ -27,7 +27,7 @@ namespace MnConverter.Tests
             Assert.Equal(Mongolian + "\u202Fᠢᠶᠡᠨ x", Convert(Legacy + " \uE27E\uE321\uE26C\uE2B5 x"));
             Assert.Equal(Mongolian + "\u202Fᠢᠶᠡᠨ\r", Convert(Legacy + " \uE27E\uE321\uE26C\uE2B5\r"));
             Assert.Equal(Mongolian + "\u202Fᠢᠶᠡᠨ x", Convert(Legacy + "\uE263\uE27E\uE321\uE26C\uE2B5 x"));
-            // The other suffixes whose U+E263 form was mended.
+            // The other suffixes after U+E263.
             Assert.Equal("\u202Fᠢᠶᠡᠷ \u202Fᠳᠡᠬᠢ \u202Fᠮᠢᠨᠢ \u202Fᠴᠢᠨᠢ ",
                 Convert("\uE263\uE27E\uE321\uE26C\uE325 \uE263\uE310\uE26C\uE2DA\uE27C \uE263\uE2F1\uE27E\uE2B7\uE27B \uE263\uE315\uE27E\uE2B7\uE27B "));
             // A vertical tab becomes a space.
@@ -61,7 +61,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void W2_LeavesEmptyParagraphsAndCellMarksAndConvertsCells()
+        public void WordWholeDocument_LeavesEmptyParagraphsAndCellMarksAndConvertsCells()
         {
             Word._Application word;
             Word.Document document = OpenWord("\r/\r\r\a" + Legacy + "\r\a", 0, 0, out word);
@@ -72,7 +72,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P1_ConvertsWithoutTheLegacyCheckThatP2Makes()
+        public void PowerPointSelection_ConvertsWithoutTheLegacyCheckOfTheWholePresentation()
         {
             // U+E25D, the legacy comma, lies below the letter glyphs that HasEllerio takes.
             PowerPoint._Application powerPoint = OpenPowerPoint(0, 1, new[] { TextBox("\uE25D") });
@@ -85,7 +85,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void P2_AsksOnTheRightSlideWhereLatinIsMixedIn()
+        public void PowerPointPresentation_AsksOnTheRightSlideWhereLatinIsMixedIn()
         {
             PowerPoint.Shape box = TextBox(Legacy + " ab"), table = new PowerPoint.Shape(new[] { new[] { Legacy + " 12" } }),
                 smartArt = new PowerPoint.Shape(new[] { Legacy + " a1" }), single = TextBox(Legacy + " a 1");
@@ -126,7 +126,7 @@ namespace MnConverter.Tests
         }
 
         [Fact]
-        public void E4_DropsEmptyLinesAndLeavesOtherCells()
+        public void ExcelReverseLines_DropsEmptyLinesAndLeavesOtherCells()
         {
             Excel._Application excel = new Excel._Application();
             Excel.Worksheet sheet = excel.ActiveWorkbook.Sheets.AddSheet();
